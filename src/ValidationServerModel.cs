@@ -8,12 +8,13 @@ namespace GalaxyLogicGameModel
     /// </summary>
     public class ValidationServerModel
     {
+        private static readonly HttpClient httpClient = new HttpClient();
+
         public static async Task<HttpResponseMessage> ValidateAsync(string url, ValidationData data)
         {
             string jsonString = JsonSerializer.Serialize(data);
-            using var jsonContent = new StringContent(jsonString);
+            using var jsonContent = new StringContent(jsonString, System.Text.Encoding.UTF8, "application/json");
 
-            var httpClient = new HttpClient();
             var response = await httpClient.PostAsync(url, jsonContent);
 
             return response;

@@ -1,4 +1,4 @@
-# Stand-in for the game's validation server: answers each POST with 200 and the body it received.
+# Stand-in for the game's validation server: answers each JSON POST with 200 and the body it received.
 import sys
 from http.server import BaseHTTPRequestHandler, HTTPServer
 
@@ -6,7 +6,7 @@ from http.server import BaseHTTPRequestHandler, HTTPServer
 class Echo(BaseHTTPRequestHandler):
     def do_POST(self):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
-        self.send_response(200)
+        self.send_response(200 if self.headers.get_content_type() == "application/json" else 415)
         self.send_header("Content-Length", str(len(body)))
         self.end_headers()
         self.wfile.write(body)
